@@ -1,0 +1,25 @@
+using NativeWrappers;
+
+namespace NativeNames
+{
+    internal class NativeNamedObject : NativeObject
+    {
+        private unsafe NativeSource* source;
+
+        private string name;
+
+        public unsafe string Kind
+        {
+            get
+            {
+                // Null means the name has not been read yet; it is fetched from native code once
+                // and cached.
+                if (name == null)
+                {
+                    name = new string(Module1.GetName(Module1.GetHandle(source)));
+                }
+                return name;
+            }
+        }
+    }
+}
