@@ -10,6 +10,11 @@ namespace NativeItems
 
         private string name;
 
+        internal unsafe NativeItemRef(NativeSource* a, ItemStore b) : base(a, b)
+        {
+            source = a;
+        }
+
         private NativeItem LookupItem(string a)
         {
             return store.FindItem(a);
@@ -33,7 +38,7 @@ namespace NativeItems
                     else if (a != null)
                     {
                         string b = new string(a);
-                        item = store.FindItem(b);
+                        item = LookupItem(b);
                     }
                 }
                 return item;

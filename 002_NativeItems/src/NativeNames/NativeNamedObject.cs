@@ -8,6 +8,11 @@ namespace NativeNames
 
         private string name;
 
+        internal unsafe NativeNamedObject(NativeSource* a, ItemStore b) : base(a, b)
+        {
+            source = a;
+        }
+
         public unsafe string Kind
         {
             get

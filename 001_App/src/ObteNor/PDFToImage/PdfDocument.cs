@@ -1,0 +1,6 @@
+namespace ObteNor.PDFToImage
+{
+    internal class PdfDocument
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace fujog2
+{
+    internal class LabelOptions
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace NativeWrappers
+{
+    internal enum ObjectKind
+    {
+        Object = 0,
+        ItemRef = 1,
+        NamedObject = 2
+    }
+}
