@@ -33,7 +33,7 @@ namespace Example
             Console.WriteLine("item with a pointer and a stored name: " + show(new NativeItemRef(&c, store).Item));
             Console.WriteLine("item with a stored name: " + show(new NativeItemRef(&d, store).Item));
             Console.WriteLine("item with a missing name: " + show(new NativeItemRef(&e, store).Item));
-            Console.WriteLine("name: " + new NativeNamedObject(&a, store).Kind);
+            Console.WriteLine("name: " + new NativeNamedObject(&a, store).Name);
             PageLinkCollection<PageItem> pages = new PageLinkCollection<PageItem>(new PdfDocument()) { new PageItem(), new PageItem() };
             Console.WriteLine("page items: " + pages.Count);
             Console.WriteLine("label: " + (new LabelProvider(new LabelOptions()).Label ?? "null"));

@@ -61,9 +61,9 @@ namespace Tests
         {
             NativeSource* a = Source(2, "first", null, null);
             NativeNamedObject b = new NativeNamedObject(a, store);
-            Assert.Equal("first", b.Kind);
+            Assert.Equal("first", b.Name);
             a->handle->name = (sbyte*)Marshal.StringToHGlobalAnsi("second");
-            Assert.Equal("first", b.Kind);
+            Assert.Equal("first", b.Name);
         }
 
         [Fact]

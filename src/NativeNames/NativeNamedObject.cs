@@ -13,7 +13,7 @@ namespace NativeNames
             source = a;
         }
 
-        public unsafe string Kind
+        public unsafe string Name
         {
             get
             {
