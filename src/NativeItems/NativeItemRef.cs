@@ -37,8 +37,7 @@ namespace NativeItems
                     }
                     else if (a != null)
                     {
-                        string b = new string(a);
-                        item = LookupItem(b);
+                        item = LookupItem(new string(a));
                     }
                 }
                 return item;

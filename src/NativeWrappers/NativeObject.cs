@@ -1,5 +1,3 @@
-using System;
-
 namespace NativeWrappers
 {
     internal class NativeObject
@@ -18,10 +16,9 @@ namespace NativeWrappers
         {
             get
             {
-                int a = Module1.GetKind(nativeHandle);
-                // Enum.ToObject does not check the value, so a native kind with no named member
-                // comes back as an unnamed ObjectKind rather than throwing.
-                return (ObjectKind)Enum.ToObject(typeof(ObjectKind), a);
+                // A cast does not check the value, so a native kind with no named member comes back
+                // as an unnamed ObjectKind rather than throwing.
+                return (ObjectKind)Module1.GetKind(nativeHandle);
             }
         }
     }
