@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Tests
 {
-    public unsafe class JobTests
+    public unsafe class NativeDataTests
     {
         private readonly ItemStore store = new ItemStore();
 
